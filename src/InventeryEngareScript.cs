@@ -237,8 +237,12 @@ public class InventeryEngareScript : MonoBehaviour
 	
  	public virtual void  Vendre ()
 	{
-			
-			
+			string[] TheOBJkeys = { "TheOBJun", "TheOBJdeux", "TheOBJtrois", "TheOBJquatre", "TheOBJcinq", "TheOBJsix", "TheOBJsept", "TheOBJhuit", "TheOBJneuf", "TheOBJdix", "TheOBJonze", "TheOBJdouze", "TheOBJtreize", "TheOBJquatorze", "TheOBJquinze", "TheOBJseize", "TheOBJdixsept", "TheOBJdixhuit" };
+			MyMoneyIs = PlayerPrefs.GetInt("TheMoneyIs");
+			int MyOBJis = PlayerPrefs.GetInt(TheOBJkeys[TheOBJis - 1]);
+			//////////// Vendre Un, price TheOBJis * 5 as in AfficheObjet ////////
+			if( MyOBJis > 0 ){ MyMoneyIs += TheOBJis * 5; PlayerPrefs.SetInt("TheMoneyIs", MyMoneyIs); PlayerPrefs.SetInt(TheOBJkeys[TheOBJis - 1], MyOBJis - 1); SNDgoodbuy.Play();}else SNDclickno.Play();
+			StartCoroutine(PrepareToAffiche());
 	}
 		
 	//Initiale 	
