@@ -92,7 +92,7 @@ public static class Scenes
         Obj("Sky", 0, 0, typeof(SkyScript));
         MyBloomSetup light = Obj("Light", 0, 0, typeof(MyBloomSetup)).GetComponent<MyBloomSetup>();
         light.TheGameOBJ = "TheObject";
-        light.target = GameObject.Find("Status2").transform;
+        light.target = GameObject.Find("PosCamTemple").transform;
 
         Obj("LeBouttArsenal", 0.9f, 0.5f, typeof(BouttArsenalafficheScript));
         Obj("BouPan", 2220, 0.5f);

@@ -22,10 +22,12 @@ public abstract class Play : IDisposable
         Scenes.Register();
     }
 
+    /// <summary>A script that threw while the test played fails it.</summary>
     public void Dispose()
     {
         Console.SetOut(console);
         File.Delete(PlayerPrefs.path);
+        Assert.DoesNotContain("[error]", Printed);
     }
 
     protected static void Do(params string[] commands)
