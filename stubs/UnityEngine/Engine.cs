@@ -105,8 +105,9 @@ namespace UnityEngine
         /// IEnumerator runs as a coroutine. An exception is printed and the game goes on, as in the engine.</summary>
         static void Call(Component component, string message, params object[] args)
         {
-            MethodInfo method = component.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            if (!(component is MonoBehaviour script) || method == null) return;
+            if (!(component is MonoBehaviour script)) return;
+            MethodInfo method = script.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            if (method == null) return;
             try
             {
                 if (method.Invoke(script, method.GetParameters().Length == 0 ? null : args) is IEnumerator routine) script.StartCoroutine(routine);
