@@ -11,8 +11,20 @@ public static class Program
     const string Help = "commands: wait S | click NAME | down NAME | up NAME | over NAME | exit NAME | key KEY S | drag DX DY"
         + " | hit NAME BY | show NAME | prefs | load SCENE | add NAME SCRIPT | quit";
 
-    public static void Main()
+    /// <summary>The one optional argument is the platform the example runs as, one of RuntimePlatform's names.</summary>
+    public static void Main(string[] args)
     {
+        if (args.Length > 0)
+        {
+            if (!Enum.IsDefined(typeof(RuntimePlatform), args[0]))
+            {
+                Console.WriteLine("unknown platform " + args[0] + "; choose one of: "
+                    + string.Join(", ", Enum.GetNames(typeof(RuntimePlatform))));
+                Environment.ExitCode = 1;
+                return;
+            }
+            Application.platform = Enum.Parse<RuntimePlatform>(args[0]);
+        }
         Scenes.Register();
         Engine.Load("Splash");
         Console.WriteLine(Help);
