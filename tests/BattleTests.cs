@@ -101,6 +101,7 @@ public class BattleTests : Play
         Assert.Equal(At("zCannon"), At("TheObject"));
         Assert.Equal(1, Saved("TheOBJtrois"));
         Assert.Equal(2222, At("LeBouttFire").x);
+        Assert.Equal(At("PosCamCannon"), At("CamMove"));
         Do("wait 1.9");
         Assert.Equal(At("TheObject").x, At("CamMove").x);
         Assert.Equal(At("TheObject").y, At("CamMove").y);
