@@ -363,16 +363,10 @@ public class InGameScript : MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		InGameScript tmp = (InGameScript)GameObject.Find("Main Camera").GetComponent(typeof(InGameScript));
-		tmp.StickcamtoObject = false;
-		float tmp2 = GameObject.Find("PosCamTemple").transform.position.x;
-		Vector3 tmp3 = GameObject.Find("CamMove").transform.position;
-		tmp3.x = tmp2;
-		GameObject.Find("CamMove").transform.position = tmp3;
-		tmp2 = GameObject.Find("PosCamTemple").transform.position.y;
-		tmp3 = GameObject.Find("CamMove").transform.position;
-		tmp3.y = tmp2;
-		GameObject.Find("CamMove").transform.position = tmp3;
+		InGameScript mainScript = (InGameScript)GameObject.Find("Main Camera").GetComponent(typeof(InGameScript));
+		mainScript.StickcamtoObject = false;
+		MoveX("CamMove", GameObject.Find("PosCamTemple").transform.position.x);
+		MoveY("CamMove", GameObject.Find("PosCamTemple").transform.position.y);
 	}
 	
 	/// <summary>
@@ -426,18 +420,10 @@ public class InGameScript : MonoBehaviour
 	/// </summary>
 	public virtual void Update()
 	{
-		bool tmp = true;
-		// The follow block runs only when StickcamtoObject is true.
-		if (tmp == StickcamtoObject)
+		if (StickcamtoObject)
 		{
-			float tmp2 = GameObject.Find("TheObject").transform.position.x;
-			Vector3 tmp3 = GameObject.Find("CamMove").transform.position;
-			tmp3.x = tmp2;
-			GameObject.Find("CamMove").transform.position = tmp3;
-			tmp2 = GameObject.Find("TheObject").transform.position.y;
-			tmp3 = GameObject.Find("CamMove").transform.position;
-			tmp3.y = tmp2;
-			GameObject.Find("CamMove").transform.position = tmp3;
+			MoveX("CamMove", GameObject.Find("TheObject").transform.position.x);
+			MoveY("CamMove", GameObject.Find("TheObject").transform.position.y);
 		}
 		// Adding an empty string converts the powder number to its text form.
 		TXTInfo.text = RuntimeServices.op_Addition(ThePowders, string.Empty);
@@ -497,7 +483,7 @@ public class InGameScript : MonoBehaviour
 	/// </summary>
 	public virtual void ShootMoiCa()
 	{
-		CamEffectScript tmp = (CamEffectScript)GameObject.Find("CamMove").GetComponent(typeof(CamEffectScript));
+		CamEffectScript camEffect = (CamEffectScript)GameObject.Find("CamMove").GetComponent(typeof(CamEffectScript));
 		// MyArms picks which of the 18 projectile types is fired, numbered 1 to 18. MyArms holds a
 		// single value, so at most one branch runs per call. If the selected stock is zero, or
 		// MyArms is outside 1 to 18, nothing is fired.
@@ -505,14 +491,8 @@ public class InGameScript : MonoBehaviour
 		{
 			StickcamtoObject = false;
 			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
-			float tmp2 = GameObject.Find("PosCamCannon").transform.position.x;
-			Vector3 tmp3 = GameObject.Find("CamMove").transform.position;
-			tmp3.x = tmp2;
-			GameObject.Find("CamMove").transform.position = tmp3;
-			tmp2 = GameObject.Find("PosCamCannon").transform.position.y;
-			tmp3 = GameObject.Find("CamMove").transform.position;
-			tmp3.y = tmp2;
-			GameObject.Find("CamMove").transform.position = tmp3;
+			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
+			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			// The fire button is moved off-screen after each shot, so it can't be pressed again
 			// until AudioSoundBoutt puts it back at x 0.88. This gives one shot per reload.
 			MoveX("LeBouttFire", 2222);
@@ -527,7 +507,7 @@ public class InGameScript : MonoBehaviour
 			// spent even if the scene is left before it lands. GetVarArsenal reads the same key.
 			MyOBJun--;
 			PlayerPrefs.SetInt("TheOBJun", MyOBJun);
-			StartCoroutine_Auto(tmp.GoEffect());
+			StartCoroutine_Auto(camEffect.GoEffect());
 			GameObject.Find("PersoArso").animation.Play("fire");
 			RandomSNDsvp();
 		}
@@ -535,21 +515,15 @@ public class InGameScript : MonoBehaviour
 		{
 			StickcamtoObject = false;
 			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
-			float tmp7 = GameObject.Find("PosCamCannon").transform.position.x;
-			Vector3 tmp8 = GameObject.Find("CamMove").transform.position;
-			tmp8.x = tmp7;
-			GameObject.Find("CamMove").transform.position = tmp8;
-			tmp7 = GameObject.Find("PosCamCannon").transform.position.y;
-			tmp8 = GameObject.Find("CamMove").transform.position;
-			tmp8.y = tmp7;
-			GameObject.Find("CamMove").transform.position = tmp8;
+			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
+			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmDEUXOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
 			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
 			((UnityEngine.Object)rigidbody).name = "TheObject";
 			MyOBJdeux--;
 			PlayerPrefs.SetInt("TheOBJdeux", MyOBJdeux);
-			StartCoroutine_Auto(tmp.GoEffect());
+			StartCoroutine_Auto(camEffect.GoEffect());
 			GameObject.Find("PersoArso").animation.Play("fire");
 			RandomSNDsvp();
 		}
@@ -557,21 +531,15 @@ public class InGameScript : MonoBehaviour
 		{
 			StickcamtoObject = false;
 			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
-			float tmp12 = GameObject.Find("PosCamCannon").transform.position.x;
-			Vector3 tmp13 = GameObject.Find("CamMove").transform.position;
-			tmp13.x = tmp12;
-			GameObject.Find("CamMove").transform.position = tmp13;
-			tmp12 = GameObject.Find("PosCamCannon").transform.position.y;
-			tmp13 = GameObject.Find("CamMove").transform.position;
-			tmp13.y = tmp12;
-			GameObject.Find("CamMove").transform.position = tmp13;
+			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
+			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmTROISOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
 			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
 			((UnityEngine.Object)rigidbody).name = "TheObject";
 			MyOBJtrois--;
 			PlayerPrefs.SetInt("TheOBJtrois", MyOBJtrois);
-			StartCoroutine_Auto(tmp.GoEffect());
+			StartCoroutine_Auto(camEffect.GoEffect());
 			GameObject.Find("PersoArso").animation.Play("fire");
 			RandomSNDsvp();
 		}
@@ -579,21 +547,15 @@ public class InGameScript : MonoBehaviour
 		{
 			StickcamtoObject = false;
 			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
-			float tmp17 = GameObject.Find("PosCamCannon").transform.position.x;
-			Vector3 tmp18 = GameObject.Find("CamMove").transform.position;
-			tmp18.x = tmp17;
-			GameObject.Find("CamMove").transform.position = tmp18;
-			tmp17 = GameObject.Find("PosCamCannon").transform.position.y;
-			tmp18 = GameObject.Find("CamMove").transform.position;
-			tmp18.y = tmp17;
-			GameObject.Find("CamMove").transform.position = tmp18;
+			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
+			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmQUATREOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
 			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
 			((UnityEngine.Object)rigidbody).name = "TheObject";
 			MyOBJquatre--;
 			PlayerPrefs.SetInt("TheOBJquatre", MyOBJquatre);
-			StartCoroutine_Auto(tmp.GoEffect());
+			StartCoroutine_Auto(camEffect.GoEffect());
 			GameObject.Find("PersoArso").animation.Play("fire");
 			RandomSNDsvp();
 		}
@@ -601,21 +563,15 @@ public class InGameScript : MonoBehaviour
 		{
 			StickcamtoObject = false;
 			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
-			float tmp22 = GameObject.Find("PosCamCannon").transform.position.x;
-			Vector3 tmp23 = GameObject.Find("CamMove").transform.position;
-			tmp23.x = tmp22;
-			GameObject.Find("CamMove").transform.position = tmp23;
-			tmp22 = GameObject.Find("PosCamCannon").transform.position.y;
-			tmp23 = GameObject.Find("CamMove").transform.position;
-			tmp23.y = tmp22;
-			GameObject.Find("CamMove").transform.position = tmp23;
+			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
+			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmCINQOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
 			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
 			((UnityEngine.Object)rigidbody).name = "TheObject";
 			MyOBJcinq--;
 			PlayerPrefs.SetInt("TheOBJcinq", MyOBJcinq);
-			StartCoroutine_Auto(tmp.GoEffect());
+			StartCoroutine_Auto(camEffect.GoEffect());
 			GameObject.Find("PersoArso").animation.Play("fire");
 			RandomSNDsvp();
 		}
@@ -623,21 +579,15 @@ public class InGameScript : MonoBehaviour
 		{
 			StickcamtoObject = false;
 			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
-			float tmp27 = GameObject.Find("PosCamCannon").transform.position.x;
-			Vector3 tmp28 = GameObject.Find("CamMove").transform.position;
-			tmp28.x = tmp27;
-			GameObject.Find("CamMove").transform.position = tmp28;
-			tmp27 = GameObject.Find("PosCamCannon").transform.position.y;
-			tmp28 = GameObject.Find("CamMove").transform.position;
-			tmp28.y = tmp27;
-			GameObject.Find("CamMove").transform.position = tmp28;
+			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
+			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmSIXOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
 			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
 			((UnityEngine.Object)rigidbody).name = "TheObject";
 			MyOBJsix--;
 			PlayerPrefs.SetInt("TheOBJsix", MyOBJsix);
-			StartCoroutine_Auto(tmp.GoEffect());
+			StartCoroutine_Auto(camEffect.GoEffect());
 			GameObject.Find("PersoArso").animation.Play("fire");
 			RandomSNDsvp();
 		}
@@ -645,21 +595,15 @@ public class InGameScript : MonoBehaviour
 		{
 			StickcamtoObject = false;
 			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
-			float tmp32 = GameObject.Find("PosCamCannon").transform.position.x;
-			Vector3 tmp33 = GameObject.Find("CamMove").transform.position;
-			tmp33.x = tmp32;
-			GameObject.Find("CamMove").transform.position = tmp33;
-			tmp32 = GameObject.Find("PosCamCannon").transform.position.y;
-			tmp33 = GameObject.Find("CamMove").transform.position;
-			tmp33.y = tmp32;
-			GameObject.Find("CamMove").transform.position = tmp33;
+			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
+			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmSEPTOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
 			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
 			((UnityEngine.Object)rigidbody).name = "TheObject";
 			MyOBJsept--;
 			PlayerPrefs.SetInt("TheOBJsept", MyOBJsept);
-			StartCoroutine_Auto(tmp.GoEffect());
+			StartCoroutine_Auto(camEffect.GoEffect());
 			GameObject.Find("PersoArso").animation.Play("fire");
 			RandomSNDsvp();
 		}
@@ -667,21 +611,15 @@ public class InGameScript : MonoBehaviour
 		{
 			StickcamtoObject = false;
 			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
-			float tmp37 = GameObject.Find("PosCamCannon").transform.position.x;
-			Vector3 tmp38 = GameObject.Find("CamMove").transform.position;
-			tmp38.x = tmp37;
-			GameObject.Find("CamMove").transform.position = tmp38;
-			tmp37 = GameObject.Find("PosCamCannon").transform.position.y;
-			tmp38 = GameObject.Find("CamMove").transform.position;
-			tmp38.y = tmp37;
-			GameObject.Find("CamMove").transform.position = tmp38;
+			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
+			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmHUITOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
 			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
 			((UnityEngine.Object)rigidbody).name = "TheObject";
 			MyOBJhuit--;
 			PlayerPrefs.SetInt("TheOBJhuit", MyOBJhuit);
-			StartCoroutine_Auto(tmp.GoEffect());
+			StartCoroutine_Auto(camEffect.GoEffect());
 			GameObject.Find("PersoArso").animation.Play("fire");
 			RandomSNDsvp();
 		}
@@ -689,21 +627,15 @@ public class InGameScript : MonoBehaviour
 		{
 			StickcamtoObject = false;
 			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
-			float tmp42 = GameObject.Find("PosCamCannon").transform.position.x;
-			Vector3 tmp43 = GameObject.Find("CamMove").transform.position;
-			tmp43.x = tmp42;
-			GameObject.Find("CamMove").transform.position = tmp43;
-			tmp42 = GameObject.Find("PosCamCannon").transform.position.y;
-			tmp43 = GameObject.Find("CamMove").transform.position;
-			tmp43.y = tmp42;
-			GameObject.Find("CamMove").transform.position = tmp43;
+			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
+			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmNEUFOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
 			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
 			((UnityEngine.Object)rigidbody).name = "TheObject";
 			MyOBJneuf--;
 			PlayerPrefs.SetInt("TheOBJneuf", MyOBJneuf);
-			StartCoroutine_Auto(tmp.GoEffect());
+			StartCoroutine_Auto(camEffect.GoEffect());
 			GameObject.Find("PersoArso").animation.Play("fire");
 			RandomSNDsvp();
 		}
@@ -711,21 +643,15 @@ public class InGameScript : MonoBehaviour
 		{
 			StickcamtoObject = false;
 			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
-			float tmp47 = GameObject.Find("PosCamCannon").transform.position.x;
-			Vector3 tmp48 = GameObject.Find("CamMove").transform.position;
-			tmp48.x = tmp47;
-			GameObject.Find("CamMove").transform.position = tmp48;
-			tmp47 = GameObject.Find("PosCamCannon").transform.position.y;
-			tmp48 = GameObject.Find("CamMove").transform.position;
-			tmp48.y = tmp47;
-			GameObject.Find("CamMove").transform.position = tmp48;
+			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
+			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmDIXOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
 			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
 			((UnityEngine.Object)rigidbody).name = "TheObject";
 			MyOBJdix--;
 			PlayerPrefs.SetInt("TheOBJdix", MyOBJdix);
-			StartCoroutine_Auto(tmp.GoEffect());
+			StartCoroutine_Auto(camEffect.GoEffect());
 			GameObject.Find("PersoArso").animation.Play("fire");
 			RandomSNDsvp();
 		}
@@ -733,21 +659,15 @@ public class InGameScript : MonoBehaviour
 		{
 			StickcamtoObject = false;
 			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
-			float tmp52 = GameObject.Find("PosCamCannon").transform.position.x;
-			Vector3 tmp53 = GameObject.Find("CamMove").transform.position;
-			tmp53.x = tmp52;
-			GameObject.Find("CamMove").transform.position = tmp53;
-			tmp52 = GameObject.Find("PosCamCannon").transform.position.y;
-			tmp53 = GameObject.Find("CamMove").transform.position;
-			tmp53.y = tmp52;
-			GameObject.Find("CamMove").transform.position = tmp53;
+			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
+			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmONZEOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
 			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
 			((UnityEngine.Object)rigidbody).name = "TheObject";
 			MyOBJonze--;
 			PlayerPrefs.SetInt("TheOBJonze", MyOBJonze);
-			StartCoroutine_Auto(tmp.GoEffect());
+			StartCoroutine_Auto(camEffect.GoEffect());
 			GameObject.Find("PersoArso").animation.Play("fire");
 			RandomSNDsvp();
 		}
@@ -755,21 +675,15 @@ public class InGameScript : MonoBehaviour
 		{
 			StickcamtoObject = false;
 			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
-			float tmp57 = GameObject.Find("PosCamCannon").transform.position.x;
-			Vector3 tmp58 = GameObject.Find("CamMove").transform.position;
-			tmp58.x = tmp57;
-			GameObject.Find("CamMove").transform.position = tmp58;
-			tmp57 = GameObject.Find("PosCamCannon").transform.position.y;
-			tmp58 = GameObject.Find("CamMove").transform.position;
-			tmp58.y = tmp57;
-			GameObject.Find("CamMove").transform.position = tmp58;
+			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
+			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmDOUZEOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
 			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
 			((UnityEngine.Object)rigidbody).name = "TheObject";
 			MyOBJdouze--;
 			PlayerPrefs.SetInt("TheOBJdouze", MyOBJdouze);
-			StartCoroutine_Auto(tmp.GoEffect());
+			StartCoroutine_Auto(camEffect.GoEffect());
 			GameObject.Find("PersoArso").animation.Play("fire");
 			RandomSNDsvp();
 		}
@@ -777,21 +691,15 @@ public class InGameScript : MonoBehaviour
 		{
 			StickcamtoObject = false;
 			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
-			float tmp62 = GameObject.Find("PosCamCannon").transform.position.x;
-			Vector3 tmp63 = GameObject.Find("CamMove").transform.position;
-			tmp63.x = tmp62;
-			GameObject.Find("CamMove").transform.position = tmp63;
-			tmp62 = GameObject.Find("PosCamCannon").transform.position.y;
-			tmp63 = GameObject.Find("CamMove").transform.position;
-			tmp63.y = tmp62;
-			GameObject.Find("CamMove").transform.position = tmp63;
+			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
+			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmTREIZEOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
 			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
 			((UnityEngine.Object)rigidbody).name = "TheObject";
 			MyOBJtreize--;
 			PlayerPrefs.SetInt("TheOBJtreize", MyOBJtreize);
-			StartCoroutine_Auto(tmp.GoEffect());
+			StartCoroutine_Auto(camEffect.GoEffect());
 			GameObject.Find("PersoArso").animation.Play("fire");
 			RandomSNDsvp();
 		}
@@ -799,21 +707,15 @@ public class InGameScript : MonoBehaviour
 		{
 			StickcamtoObject = false;
 			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
-			float tmp67 = GameObject.Find("PosCamCannon").transform.position.x;
-			Vector3 tmp68 = GameObject.Find("CamMove").transform.position;
-			tmp68.x = tmp67;
-			GameObject.Find("CamMove").transform.position = tmp68;
-			tmp67 = GameObject.Find("PosCamCannon").transform.position.y;
-			tmp68 = GameObject.Find("CamMove").transform.position;
-			tmp68.y = tmp67;
-			GameObject.Find("CamMove").transform.position = tmp68;
+			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
+			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmQUATORZEOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
 			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
 			((UnityEngine.Object)rigidbody).name = "TheObject";
 			MyOBJquatorze--;
 			PlayerPrefs.SetInt("TheOBJquatorze", MyOBJquatorze);
-			StartCoroutine_Auto(tmp.GoEffect());
+			StartCoroutine_Auto(camEffect.GoEffect());
 			GameObject.Find("PersoArso").animation.Play("fire");
 			RandomSNDsvp();
 		}
@@ -821,21 +723,15 @@ public class InGameScript : MonoBehaviour
 		{
 			StickcamtoObject = false;
 			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
-			float tmp72 = GameObject.Find("PosCamCannon").transform.position.x;
-			Vector3 tmp73 = GameObject.Find("CamMove").transform.position;
-			tmp73.x = tmp72;
-			GameObject.Find("CamMove").transform.position = tmp73;
-			tmp72 = GameObject.Find("PosCamCannon").transform.position.y;
-			tmp73 = GameObject.Find("CamMove").transform.position;
-			tmp73.y = tmp72;
-			GameObject.Find("CamMove").transform.position = tmp73;
+			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
+			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmQUINZEOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
 			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
 			((UnityEngine.Object)rigidbody).name = "TheObject";
 			MyOBJquinze--;
 			PlayerPrefs.SetInt("TheOBJquinze", MyOBJquinze);
-			StartCoroutine_Auto(tmp.GoEffect());
+			StartCoroutine_Auto(camEffect.GoEffect());
 			GameObject.Find("PersoArso").animation.Play("fire");
 			RandomSNDsvp();
 		}
@@ -843,21 +739,15 @@ public class InGameScript : MonoBehaviour
 		{
 			StickcamtoObject = false;
 			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
-			float tmp77 = GameObject.Find("PosCamCannon").transform.position.x;
-			Vector3 tmp78 = GameObject.Find("CamMove").transform.position;
-			tmp78.x = tmp77;
-			GameObject.Find("CamMove").transform.position = tmp78;
-			tmp77 = GameObject.Find("PosCamCannon").transform.position.y;
-			tmp78 = GameObject.Find("CamMove").transform.position;
-			tmp78.y = tmp77;
-			GameObject.Find("CamMove").transform.position = tmp78;
+			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
+			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmSEIZEOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
 			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
 			((UnityEngine.Object)rigidbody).name = "TheObject";
 			MyOBJseize--;
 			PlayerPrefs.SetInt("TheOBJseize", MyOBJseize);
-			StartCoroutine_Auto(tmp.GoEffect());
+			StartCoroutine_Auto(camEffect.GoEffect());
 			GameObject.Find("PersoArso").animation.Play("fire");
 			RandomSNDsvp();
 		}
@@ -865,21 +755,15 @@ public class InGameScript : MonoBehaviour
 		{
 			StickcamtoObject = false;
 			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
-			float tmp82 = GameObject.Find("PosCamCannon").transform.position.x;
-			Vector3 tmp83 = GameObject.Find("CamMove").transform.position;
-			tmp83.x = tmp82;
-			GameObject.Find("CamMove").transform.position = tmp83;
-			tmp82 = GameObject.Find("PosCamCannon").transform.position.y;
-			tmp83 = GameObject.Find("CamMove").transform.position;
-			tmp83.y = tmp82;
-			GameObject.Find("CamMove").transform.position = tmp83;
+			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
+			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmDIXSEPTOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
 			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
 			((UnityEngine.Object)rigidbody).name = "TheObject";
 			MyOBJdixsept--;
 			PlayerPrefs.SetInt("TheOBJdixsept", MyOBJdixsept);
-			StartCoroutine_Auto(tmp.GoEffect());
+			StartCoroutine_Auto(camEffect.GoEffect());
 			GameObject.Find("PersoArso").animation.Play("fire");
 			RandomSNDsvp();
 		}
@@ -887,21 +771,15 @@ public class InGameScript : MonoBehaviour
 		{
 			StickcamtoObject = false;
 			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
-			float tmp87 = GameObject.Find("PosCamCannon").transform.position.x;
-			Vector3 tmp88 = GameObject.Find("CamMove").transform.position;
-			tmp88.x = tmp87;
-			GameObject.Find("CamMove").transform.position = tmp88;
-			tmp87 = GameObject.Find("PosCamCannon").transform.position.y;
-			tmp88 = GameObject.Find("CamMove").transform.position;
-			tmp88.y = tmp87;
-			GameObject.Find("CamMove").transform.position = tmp88;
+			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
+			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmDIXHUITOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
 			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
 			((UnityEngine.Object)rigidbody).name = "TheObject";
 			MyOBJdixhuit--;
 			PlayerPrefs.SetInt("TheOBJdixhuit", MyOBJdixhuit);
-			StartCoroutine_Auto(tmp.GoEffect());
+			StartCoroutine_Auto(camEffect.GoEffect());
 			GameObject.Find("PersoArso").animation.Play("fire");
 			RandomSNDsvp();
 		}
