@@ -490,7 +490,7 @@ public class InGameScript : MonoBehaviour
 		if (MyOBJun > 0 && MyArms == 1)
 		{
 			StickcamtoObject = false;
-			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
+			GameObject.Find("TheObject").name = "noObject";
 			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
 			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			// The fire button is moved off-screen after each shot, so it can't be pressed again
@@ -501,8 +501,8 @@ public class InGameScript : MonoBehaviour
 			// leaves at 40 / 3 ≈ 13.3 units per second along the cannon's forward axis.
 			// TransformDirection turns that local axis into world space, so the cannon's current
 			// rotation sets the aim.
-			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
-			((UnityEngine.Object)rigidbody).name = "TheObject";
+			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * ThePowders / 3);
+			rigidbody.name = "TheObject";
 			// The stock is decremented and saved to PlayerPrefs straight away, so the shot stays
 			// spent even if the scene is left before it lands. GetVarArsenal reads the same key.
 			MyOBJun--;
@@ -514,13 +514,13 @@ public class InGameScript : MonoBehaviour
 		if (MyOBJdeux > 0 && MyArms == 2)
 		{
 			StickcamtoObject = false;
-			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
+			GameObject.Find("TheObject").name = "noObject";
 			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
 			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmDEUXOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
-			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
-			((UnityEngine.Object)rigidbody).name = "TheObject";
+			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * ThePowders / 3);
+			rigidbody.name = "TheObject";
 			MyOBJdeux--;
 			PlayerPrefs.SetInt("TheOBJdeux", MyOBJdeux);
 			StartCoroutine_Auto(camEffect.GoEffect());
@@ -530,13 +530,13 @@ public class InGameScript : MonoBehaviour
 		if (MyOBJtrois > 0 && MyArms == 3)
 		{
 			StickcamtoObject = false;
-			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
+			GameObject.Find("TheObject").name = "noObject";
 			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
 			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmTROISOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
-			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
-			((UnityEngine.Object)rigidbody).name = "TheObject";
+			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * ThePowders / 3);
+			rigidbody.name = "TheObject";
 			MyOBJtrois--;
 			PlayerPrefs.SetInt("TheOBJtrois", MyOBJtrois);
 			StartCoroutine_Auto(camEffect.GoEffect());
@@ -546,13 +546,13 @@ public class InGameScript : MonoBehaviour
 		if (MyOBJquatre > 0 && MyArms == 4)
 		{
 			StickcamtoObject = false;
-			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
+			GameObject.Find("TheObject").name = "noObject";
 			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
 			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmQUATREOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
-			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
-			((UnityEngine.Object)rigidbody).name = "TheObject";
+			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * ThePowders / 3);
+			rigidbody.name = "TheObject";
 			MyOBJquatre--;
 			PlayerPrefs.SetInt("TheOBJquatre", MyOBJquatre);
 			StartCoroutine_Auto(camEffect.GoEffect());
@@ -562,13 +562,13 @@ public class InGameScript : MonoBehaviour
 		if (MyOBJcinq > 0 && MyArms == 5)
 		{
 			StickcamtoObject = false;
-			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
+			GameObject.Find("TheObject").name = "noObject";
 			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
 			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmCINQOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
-			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
-			((UnityEngine.Object)rigidbody).name = "TheObject";
+			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * ThePowders / 3);
+			rigidbody.name = "TheObject";
 			MyOBJcinq--;
 			PlayerPrefs.SetInt("TheOBJcinq", MyOBJcinq);
 			StartCoroutine_Auto(camEffect.GoEffect());
@@ -578,13 +578,13 @@ public class InGameScript : MonoBehaviour
 		if (MyOBJsix > 0 && MyArms == 6)
 		{
 			StickcamtoObject = false;
-			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
+			GameObject.Find("TheObject").name = "noObject";
 			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
 			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmSIXOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
-			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
-			((UnityEngine.Object)rigidbody).name = "TheObject";
+			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * ThePowders / 3);
+			rigidbody.name = "TheObject";
 			MyOBJsix--;
 			PlayerPrefs.SetInt("TheOBJsix", MyOBJsix);
 			StartCoroutine_Auto(camEffect.GoEffect());
@@ -594,13 +594,13 @@ public class InGameScript : MonoBehaviour
 		if (MyOBJsept > 0 && MyArms == 7)
 		{
 			StickcamtoObject = false;
-			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
+			GameObject.Find("TheObject").name = "noObject";
 			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
 			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmSEPTOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
-			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
-			((UnityEngine.Object)rigidbody).name = "TheObject";
+			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * ThePowders / 3);
+			rigidbody.name = "TheObject";
 			MyOBJsept--;
 			PlayerPrefs.SetInt("TheOBJsept", MyOBJsept);
 			StartCoroutine_Auto(camEffect.GoEffect());
@@ -610,13 +610,13 @@ public class InGameScript : MonoBehaviour
 		if (MyOBJhuit > 0 && MyArms == 8)
 		{
 			StickcamtoObject = false;
-			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
+			GameObject.Find("TheObject").name = "noObject";
 			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
 			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmHUITOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
-			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
-			((UnityEngine.Object)rigidbody).name = "TheObject";
+			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * ThePowders / 3);
+			rigidbody.name = "TheObject";
 			MyOBJhuit--;
 			PlayerPrefs.SetInt("TheOBJhuit", MyOBJhuit);
 			StartCoroutine_Auto(camEffect.GoEffect());
@@ -626,13 +626,13 @@ public class InGameScript : MonoBehaviour
 		if (MyOBJneuf > 0 && MyArms == 9)
 		{
 			StickcamtoObject = false;
-			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
+			GameObject.Find("TheObject").name = "noObject";
 			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
 			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmNEUFOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
-			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
-			((UnityEngine.Object)rigidbody).name = "TheObject";
+			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * ThePowders / 3);
+			rigidbody.name = "TheObject";
 			MyOBJneuf--;
 			PlayerPrefs.SetInt("TheOBJneuf", MyOBJneuf);
 			StartCoroutine_Auto(camEffect.GoEffect());
@@ -642,13 +642,13 @@ public class InGameScript : MonoBehaviour
 		if (MyOBJdix > 0 && MyArms == 10)
 		{
 			StickcamtoObject = false;
-			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
+			GameObject.Find("TheObject").name = "noObject";
 			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
 			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmDIXOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
-			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
-			((UnityEngine.Object)rigidbody).name = "TheObject";
+			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * ThePowders / 3);
+			rigidbody.name = "TheObject";
 			MyOBJdix--;
 			PlayerPrefs.SetInt("TheOBJdix", MyOBJdix);
 			StartCoroutine_Auto(camEffect.GoEffect());
@@ -658,13 +658,13 @@ public class InGameScript : MonoBehaviour
 		if (MyOBJonze > 0 && MyArms == 11)
 		{
 			StickcamtoObject = false;
-			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
+			GameObject.Find("TheObject").name = "noObject";
 			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
 			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmONZEOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
-			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
-			((UnityEngine.Object)rigidbody).name = "TheObject";
+			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * ThePowders / 3);
+			rigidbody.name = "TheObject";
 			MyOBJonze--;
 			PlayerPrefs.SetInt("TheOBJonze", MyOBJonze);
 			StartCoroutine_Auto(camEffect.GoEffect());
@@ -674,13 +674,13 @@ public class InGameScript : MonoBehaviour
 		if (MyOBJdouze > 0 && MyArms == 12)
 		{
 			StickcamtoObject = false;
-			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
+			GameObject.Find("TheObject").name = "noObject";
 			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
 			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmDOUZEOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
-			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
-			((UnityEngine.Object)rigidbody).name = "TheObject";
+			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * ThePowders / 3);
+			rigidbody.name = "TheObject";
 			MyOBJdouze--;
 			PlayerPrefs.SetInt("TheOBJdouze", MyOBJdouze);
 			StartCoroutine_Auto(camEffect.GoEffect());
@@ -690,13 +690,13 @@ public class InGameScript : MonoBehaviour
 		if (MyOBJtreize > 0 && MyArms == 13)
 		{
 			StickcamtoObject = false;
-			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
+			GameObject.Find("TheObject").name = "noObject";
 			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
 			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmTREIZEOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
-			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
-			((UnityEngine.Object)rigidbody).name = "TheObject";
+			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * ThePowders / 3);
+			rigidbody.name = "TheObject";
 			MyOBJtreize--;
 			PlayerPrefs.SetInt("TheOBJtreize", MyOBJtreize);
 			StartCoroutine_Auto(camEffect.GoEffect());
@@ -706,13 +706,13 @@ public class InGameScript : MonoBehaviour
 		if (MyOBJquatorze > 0 && MyArms == 14)
 		{
 			StickcamtoObject = false;
-			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
+			GameObject.Find("TheObject").name = "noObject";
 			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
 			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmQUATORZEOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
-			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
-			((UnityEngine.Object)rigidbody).name = "TheObject";
+			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * ThePowders / 3);
+			rigidbody.name = "TheObject";
 			MyOBJquatorze--;
 			PlayerPrefs.SetInt("TheOBJquatorze", MyOBJquatorze);
 			StartCoroutine_Auto(camEffect.GoEffect());
@@ -722,13 +722,13 @@ public class InGameScript : MonoBehaviour
 		if (MyOBJquinze > 0 && MyArms == 15)
 		{
 			StickcamtoObject = false;
-			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
+			GameObject.Find("TheObject").name = "noObject";
 			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
 			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmQUINZEOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
-			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
-			((UnityEngine.Object)rigidbody).name = "TheObject";
+			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * ThePowders / 3);
+			rigidbody.name = "TheObject";
 			MyOBJquinze--;
 			PlayerPrefs.SetInt("TheOBJquinze", MyOBJquinze);
 			StartCoroutine_Auto(camEffect.GoEffect());
@@ -738,13 +738,13 @@ public class InGameScript : MonoBehaviour
 		if (MyOBJseize > 0 && MyArms == 16)
 		{
 			StickcamtoObject = false;
-			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
+			GameObject.Find("TheObject").name = "noObject";
 			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
 			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmSEIZEOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
-			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
-			((UnityEngine.Object)rigidbody).name = "TheObject";
+			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * ThePowders / 3);
+			rigidbody.name = "TheObject";
 			MyOBJseize--;
 			PlayerPrefs.SetInt("TheOBJseize", MyOBJseize);
 			StartCoroutine_Auto(camEffect.GoEffect());
@@ -754,13 +754,13 @@ public class InGameScript : MonoBehaviour
 		if (MyOBJdixsept > 0 && MyArms == 17)
 		{
 			StickcamtoObject = false;
-			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
+			GameObject.Find("TheObject").name = "noObject";
 			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
 			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmDIXSEPTOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
-			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
-			((UnityEngine.Object)rigidbody).name = "TheObject";
+			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * ThePowders / 3);
+			rigidbody.name = "TheObject";
 			MyOBJdixsept--;
 			PlayerPrefs.SetInt("TheOBJdixsept", MyOBJdixsept);
 			StartCoroutine_Auto(camEffect.GoEffect());
@@ -770,13 +770,13 @@ public class InGameScript : MonoBehaviour
 		if (MyOBJdixhuit > 0 && MyArms == 18)
 		{
 			StickcamtoObject = false;
-			((UnityEngine.Object)GameObject.Find("TheObject")).name = "noObject";
+			GameObject.Find("TheObject").name = "noObject";
 			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
 			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmDIXHUITOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
-			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * (float)ThePowders / (float)3);
-			((UnityEngine.Object)rigidbody).name = "TheObject";
+			rigidbody.velocity = GameObject.Find("zCannon").transform.TransformDirection(Vector3.forward * ThePowders / 3);
+			rigidbody.name = "TheObject";
 			MyOBJdixhuit--;
 			PlayerPrefs.SetInt("TheOBJdixhuit", MyOBJdixhuit);
 			StartCoroutine_Auto(camEffect.GoEffect());
