@@ -205,7 +205,7 @@ public class InGameScript : MonoBehaviour
 		yield return new WaitForSeconds(1f);
 		MyCreaseMoneyIs += 50;
 		PlayerPrefs.SetInt("TheMoneyIs", MyCreaseMoneyIs);
-		// The flag is set to 1, never back to 0, in the code shown. FinBackToHome and
+		// The flag is set to 1 and never back to 0. FinBackToHome and
 		// CheckendReset both rely on it to detect that this target was hit.
 		checkendUN = 1;
 		StartCoroutine_Auto(FinBackToHome());
@@ -310,7 +310,7 @@ public class InGameScript : MonoBehaviour
 		SNDFXreload.Play();
 		RandomSNDreloadsvp();
 		GameObject.Find("PersoArso").animation.Play("alume");
-		// This is the only place shown that brings the fire button back after ShootMoiCa hides it.
+		// Brings the fire button back, as GoEffect also does after each shot.
 		MoveX("LeBouttFire", 0.88f);
 		MoveX("LeBouttDown", 0);
 		MoveX("LeBouttUp", 0);
@@ -494,7 +494,7 @@ public class InGameScript : MonoBehaviour
 			MoveX("CamMove", GameObject.Find("PosCamCannon").transform.position.x);
 			MoveY("CamMove", GameObject.Find("PosCamCannon").transform.position.y);
 			// The fire button is moved off-screen after each shot, so it can't be pressed again
-			// until AudioSoundBoutt puts it back at x 0.88. This gives one shot per reload.
+			// until GoEffect puts it back at x 0.88, when the camera starts to follow the shot.
 			MoveX("LeBouttFire", 2222);
 			Rigidbody rigidbody = (Rigidbody)UnityEngine.Object.Instantiate(MyArmUNOBJ, GameObject.Find("zCannon").transform.position, GameObject.Find("zCannon").transform.rotation);
 			// Muzzle speed grows linearly with the powder value. With the default 40 the shell
