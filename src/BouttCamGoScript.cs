@@ -21,24 +21,14 @@ public class BouttCamGoScript : MonoBehaviour
 		mainScript = (InGameScript) GameObject.Find("Main Camera").GetComponent(typeof(InGameScript));
 		// StickcamtoObject is cleared before CamMove is moved.
 		mainScript.StickcamtoObject = false;
-		float x1;
 		// CamMove takes the x and then the y of PosCamTemple in two separate writes. Its z is left
 		// unchanged.
-		x1 = GameObject.Find("PosCamTemple").transform.position.x;
-		Vector3 v1;
-		v1 = GameObject.Find("CamMove").transform.position;
-		float f1;
-		v1.x = f1 = x1;
-		Vector3 v2;
-		GameObject.Find("CamMove").transform.position = v2 = v1;
-		float y2;
-		y2 = GameObject.Find("PosCamTemple").transform.position.y;
-		Vector3 v3;
-		v3 = GameObject.Find("CamMove").transform.position;
-		float f2;
-		v3.y = f2 = y2;
-		Vector3 v4;
-		GameObject.Find("CamMove").transform.position = v4 = v3;
+		Vector3 camPosition = GameObject.Find("CamMove").transform.position;
+		camPosition.x = GameObject.Find("PosCamTemple").transform.position.x;
+		GameObject.Find("CamMove").transform.position = camPosition;
+		camPosition = GameObject.Find("CamMove").transform.position;
+		camPosition.y = GameObject.Find("PosCamTemple").transform.position.y;
+		GameObject.Find("CamMove").transform.position = camPosition;
 		SNDrampage.Play();
 	}
 	
