@@ -17,20 +17,17 @@ public class BouttExitALLscript : MonoBehaviour {
 
 	public virtual void OnMouseDown()
 	{
-		float value = 0.5f;
 		// Sets y to 0.5 on the exit panel and both answer buttons, keeping their x and z.
 		Vector3 v = GameObject.Find("XXpanleave").transform.position;
-		v.y = value;;
+		v.y = 0.5f;
 		GameObject.Find("XXpanleave").transform.position = v;
 		
-		float value1 = 0.5f;
 		Vector3 v1 = GameObject.Find("XXBouttno").transform.position;
-		v1.y = value1;;
+		v1.y = 0.5f;
 		GameObject.Find("XXBouttno").transform.position = v1;
 				
-		float value2 = 0.5f;
 		Vector3 v2 = GameObject.Find("XXBouttyes").transform.position;
-		v2.y = value2;;
+		v2.y = 0.5f;
 		GameObject.Find("XXBouttyes").transform.position = v2;
 	}
 

@@ -27,9 +27,8 @@ public class BouttRandomScript : MonoBehaviour
         // Expects a RandomMapScriptt on the object named "Main Camera".
         RandomMapScriptt mapScript = (RandomMapScriptt)GameObject.Find("Main Camera").GetComponent(typeof(RandomMapScriptt));
         StartCoroutine_Auto(mapScript.LoadMapSVP());
-        int randomy = 2222;
         Vector3 thisposboutt = this.transform.position;
-        thisposboutt.y = randomy;
+        thisposboutt.y = 2222;
         this.transform.position = thisposboutt;
     }
 

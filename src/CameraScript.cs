@@ -46,33 +46,29 @@ public class CameraScript : MonoBehaviour {
 				
 				       if(!(transform.position.x >= -127))
 				            {
-						        int value = -127;
 								Vector3 v = transform.position;
-								v.x = value;;
+								v.x = -127;
 				                transform.position = v;
 				                        }
 				
 				        if(!(transform.position.x <= 120))
 				          {
-							  int value1 = 120;
 							  Vector3 v1 = transform.position;
-								v1.x = value1;;
+								v1.x = 120;
 				              transform.position = v1;
 				                }
 				
 				         if(!(transform.position.y >= 35))
 				            {
-						  int value2 = 35;
 						  Vector3 v2 = transform.position;
-								v2.y = value2;;
+								v2.y = 35;
 				                 transform.position = v2;
 				                        }
 				
 				           if(!(transform.position.y <= 106))
 				           {
-						  int value3 = 106;
 						  Vector3 v3 = transform.position;
-								v3.y = value3;;
+								v3.y = 106;
 				             transform.position = v3;
 				                           }
 	}

@@ -12,14 +12,12 @@ public class DeviceEngareScript : MonoBehaviour {
 		// On Android only, both MouseOver objects are moved to x = 2220.
 		if(Application.platform == RuntimePlatform.Android) {
 					
-						int value = 2220;
 						Vector3 v = GameObject.Find("MouseOverDroit").transform.position;
-						v.x = value;
+						v.x = 2220;
 				GameObject.Find("MouseOverDroit").transform.position = v;
 						
-						int value1 = 2220;
 						Vector3 v1 = GameObject.Find("MouseOverGauche").transform.position;
-						v1.x = value1;
+						v1.x = 2220;
 						GameObject.Find("MouseOverGauche").transform.position = v1;
 				}
 	}

@@ -124,17 +124,14 @@ public class HomeVarScript : MonoBehaviour
         // The buttons are only moved once the saved values are settled. Each one must exist in the
         // scene, because Find returns null otherwise.
         yield return new WaitForSeconds(0.6f);
-        float manualX = 0.15f;
         Vector3 manualPos = GameObject.Find("BouttManual").transform.position;
-        manualPos.x = manualX;
+        manualPos.x = 0.15f;
         GameObject.Find("BouttManual").transform.position = manualPos;
-        float optionsX = 0.14f;
         Vector3 optionsPos = GameObject.Find("BouttOptions").transform.position;
-        optionsPos.x = optionsX;
+        optionsPos.x = 0.14f;
         GameObject.Find("BouttOptions").transform.position = optionsPos;
-        float playX = 0.11f;
         Vector3 playPos = GameObject.Find("BouttPlay").transform.position;
-        playPos.x = playX;
+        playPos.x = 0.11f;
         GameObject.Find("BouttPlay").transform.position = playPos;
     }
 

@@ -32,9 +32,8 @@ public class RandomMapScriptt : MonoBehaviour
         // The "Boutt" button is brought down to y 0.26 only after four seconds, so the counter has
         // been cycling before it can be used.
         yield return new WaitForSeconds(3);
-        float z = 0.26f;
         Vector3 bouttPos = GameObject.Find("Boutt").transform.position;
-        bouttPos.y = z;
+        bouttPos.y = 0.26f;
         GameObject.Find("Boutt").transform.position = bouttPos;
     }
 
@@ -50,78 +49,62 @@ public class RandomMapScriptt : MonoBehaviour
             randomPLS = 1;
         if (randomPLS == 1)
             {
-                float pan1Y = 0.5f;
                 Vector3 pan1Pos = GameObject.Find("Pan1").transform.position;
-                pan1Pos.y = pan1Y;
+                pan1Pos.y = 0.5f;
                 GameObject.Find("Pan1").transform.position = pan1Pos;
-                int pan2Y = 2222;
                 Vector3 pan2Pos = GameObject.Find("Pan2").transform.position;
-                pan2Pos.y = pan2Y;
+                pan2Pos.y = 2222;
                 GameObject.Find("Pan2").transform.position = pan2Pos;
-                int pan3Y = 2222;
                 Vector3 pan3Pos = GameObject.Find("Pan3").transform.position;
-                pan3Pos.y = pan3Y;
+                pan3Pos.y = 2222;
                 GameObject.Find("Pan3").transform.position = pan3Pos;
-                int pan4Y = 2222;
                 Vector3 pan4Pos = GameObject.Find("Pan4").transform.position;
-                pan4Pos.y = pan4Y;
+                pan4Pos.y = 2222;
                 GameObject.Find("Pan4").transform.position = pan4Pos;
             }
         if (randomPLS == 2)
             {
-                int pan1Y = 2222;
                 Vector3 pan1Pos = GameObject.Find("Pan1").transform.position;
-                pan1Pos.y = pan1Y;
+                pan1Pos.y = 2222;
                 GameObject.Find("Pan1").transform.position = pan1Pos;
-                float pan2Y = 0.5f;
                 Vector3 pan2Pos = GameObject.Find("Pan2").transform.position;
-                pan2Pos.y = pan2Y;
+                pan2Pos.y = 0.5f;
                 GameObject.Find("Pan2").transform.position = pan2Pos;
-                int pan3Y = 2222;
                 Vector3 pan3Pos = GameObject.Find("Pan3").transform.position;
-                pan3Pos.y = pan3Y;
+                pan3Pos.y = 2222;
                 GameObject.Find("Pan3").transform.position = pan3Pos;
-                int pan4Y = 2222;
                 Vector3 pan4Pos = GameObject.Find("Pan4").transform.position;
-                pan4Pos.y = pan4Y;
+                pan4Pos.y = 2222;
                 GameObject.Find("Pan4").transform.position = pan4Pos;
             }
         if (randomPLS == 3)
             {
-                int pan1Y = 2222;
                 Vector3 pan1Pos = GameObject.Find("Pan1").transform.position;
-                pan1Pos.y = pan1Y;
+                pan1Pos.y = 2222;
                 GameObject.Find("Pan1").transform.position = pan1Pos;
-                int pan2Y = 2222;
                 Vector3 pan2Pos = GameObject.Find("Pan2").transform.position;
-                pan2Pos.y = pan2Y;
+                pan2Pos.y = 2222;
                 GameObject.Find("Pan2").transform.position = pan2Pos;
-                float pan3Y = 0.5f;
                 Vector3 pan3Pos = GameObject.Find("Pan3").transform.position;
-                pan3Pos.y = pan3Y;
+                pan3Pos.y = 0.5f;
                 GameObject.Find("Pan3").transform.position = pan3Pos;
-                int pan4Y = 2222;
                 Vector3 pan4Pos = GameObject.Find("Pan4").transform.position;
-                pan4Pos.y = pan4Y;
+                pan4Pos.y = 2222;
                 GameObject.Find("Pan4").transform.position = pan4Pos;
             }
         if (randomPLS == 4)
             {
-                int pan1Y = 2222;
                 Vector3 pan1Pos = GameObject.Find("Pan1").transform.position;
-                pan1Pos.y = pan1Y;
+                pan1Pos.y = 2222;
                 GameObject.Find("Pan1").transform.position = pan1Pos;
-                int pan2Y = 2222;
                 Vector3 pan2Pos = GameObject.Find("Pan2").transform.position;
-                pan2Pos.y = pan2Y;
+                pan2Pos.y = 2222;
                 GameObject.Find("Pan2").transform.position = pan2Pos;
-                int pan3Y = 2222;
                 Vector3 pan3Pos = GameObject.Find("Pan3").transform.position;
-                pan3Pos.y = pan3Y;
+                pan3Pos.y = 2222;
                 GameObject.Find("Pan3").transform.position = pan3Pos;
-                float pan4Y = 0.5f;
                 Vector3 pan4Pos = GameObject.Find("Pan4").transform.position;
-                pan4Pos.y = pan4Y;
+                pan4Pos.y = 0.5f;
                 GameObject.Find("Pan4").transform.position = pan4Pos;
             }
     }
