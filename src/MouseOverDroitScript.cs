@@ -11,8 +11,7 @@ public void  Start (){
 
 // Update is called once per frame
 public void  Update (){
-bool x = true;
-if(turnSVP==x)
+if(turnSVP)
 {
 // While the pointer stays over this object, the camera turns 0.5 degrees about world up every
 // frame, so speed follows frame rate.

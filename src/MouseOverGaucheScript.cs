@@ -11,8 +11,7 @@ public void  Start (){
 
 // Update is called once per frame
 public void  Update (){
-bool x = true;
-if(turnSVP==x)
+if(turnSVP)
 {
 // Same as the right-hand script but with the opposite sign, so the camera turns the other way.
 GameObject.Find("Main Camera").transform.Rotate( 0, 0.5f, 0, Space.World );
