@@ -21,12 +21,12 @@ public class BouttRangeScript : MonoBehaviour
 
 	public virtual IEnumerator OnMouseDown()
 	{
-		InGameScript TheScriptIshereWW = (InGameScript)GameObject.Find("Main Camera").GetComponent(typeof(InGameScript));
+		InGameScript mainScript = (InGameScript)GameObject.Find("Main Camera").GetComponent(typeof(InGameScript));
 		// Each press adds 20 powder, clamped to 300, so from 290 a press gives 300.
-		TheScriptIshereWW.ThePowders = TheScriptIshereWW.ThePowders + 20;
-		if (TheScriptIshereWW.ThePowders > 300)
+		mainScript.ThePowders = mainScript.ThePowders + 20;
+		if (mainScript.ThePowders > 300)
 		{
-			TheScriptIshereWW.ThePowders = 300;
+			mainScript.ThePowders = 300;
 		}
 		// Moving the button to y 2222 for 0.23 seconds hides it briefly, acting as press feedback
 		// and blocking rapid repeat clicks.

@@ -31,8 +31,8 @@ public class CamEffectScript : MonoBehaviour
 		rigidbody.velocity = velocity;
 		// After 1.4 more seconds the camera is handed to InGameScript to follow the projectile.
 		yield return new WaitForSeconds(1.4f);
-		InGameScript TheScriptIshereQQQ = (InGameScript)GameObject.Find("Main Camera").GetComponent(typeof(InGameScript));
-		TheScriptIshereQQQ.StickcamtoObject = true;
+		InGameScript mainScript = (InGameScript)GameObject.Find("Main Camera").GetComponent(typeof(InGameScript));
+		mainScript.StickcamtoObject = true;
 		// The CamMove z and fire button x are set back to fixed positions, and the gunner plays
 		// "infire".
 		Vector3 camPosition = GameObject.Find("CamMove").transform.position;
