@@ -289,11 +289,10 @@ GameObject.Find("Explod11").transform.position=transform.position;
 GameObject.Find("Explod12").transform.position=transform.position;
 // The statue is lifted to a height of 9992 instead of being destroyed, so the object and this
 // script stay in the scene.
-float velocidadEXP37=9992f;
 Vector3 vectoPEXP37;
 
 vectoPEXP37 = transform.position;
-vectoPEXP37.y = velocidadEXP37;
+vectoPEXP37.y = 9992f;
 transform.position = vectoPEXP37;
 }
 }
